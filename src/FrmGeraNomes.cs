@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
-using ComponentFactory.Krypton.Navigator;
-using ComponentFactory.Krypton.Ribbon;
-using ComponentFactory.Krypton.Docking;
-using ComponentFactory.Krypton.Workspace;
 
 namespace GeraNomes
 {
