@@ -21,7 +21,9 @@ namespace GeraNomes
             Application.DoEvents();
             this.lParar = false;
             // TimerNomes fires after 10000 ms and sets lParar, so a run that cannot reach the
-            // requested count stops after about 10 seconds.
+            // requested count stops after about 10 seconds. Stop first, so that a timer still
+            // running from an earlier run counts its 10 seconds again.
+            TimerNomes.Stop();
             TimerNomes.Start(); // timer para caso trave.
             GerarNomes.Resetar();
             String nome = "";

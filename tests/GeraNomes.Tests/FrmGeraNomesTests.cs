@@ -97,6 +97,23 @@ namespace GeraNomes.Tests
         }
 
         [Fact]
+        public void GenerateSoonAfterAnotherRunStillMakesAllTheNames()
+        {
+            FrmGeraNomes oForm = Abrir();
+            Gerar(oForm, 3, true, false, true, true, false, "RbCondado");
+            // The next run starts 9 s after the first and lasts past the first run's 10 s.
+            System.Diagnostics.Stopwatch oRelogio = System.Diagnostics.Stopwatch.StartNew();
+            while (oRelogio.ElapsedMilliseconds < 9000)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            Gerar(oForm, 1000, true, false, true, true, false, "RbCondado");
+            Assert.Equal(1000, Linhas(oForm).Length);
+            oForm.Close();
+        }
+
+        [Fact]
         public void GenerateWithNoPartTickedWarnsAndListsNothing()
         {
             FrmGeraNomes oForm = Abrir();
