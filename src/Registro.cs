@@ -15,6 +15,7 @@ namespace GeraNomes
             RegistryKey oKey = oRootKey.CreateSubKey(@"Software\GeraNomes");
 
             oKey.SetValue(cChave, cValor);
+            oKey.Close();
         }
 
         public static void Gravar(string cPasta, string cChave, string cValor)
@@ -23,6 +24,7 @@ namespace GeraNomes
             RegistryKey oKey = oRootKey.CreateSubKey(@"Software\GeraNomes\" + cPasta);
 
             oKey.SetValue(cChave, cValor);
+            oKey.Close();
         }
 
         /// <summary>
@@ -44,6 +46,7 @@ namespace GeraNomes
             oKey.SetValue(cChave + "_R", nCorR);
             oKey.SetValue(cChave + "_G", nCorG);
             oKey.SetValue(cChave + "_B", nCorB);
+            oKey.Close();
         }
 
         public static void Gravar(string cPasta, string cChave, int nValor)
@@ -52,6 +55,7 @@ namespace GeraNomes
             RegistryKey oKey = oRootKey.CreateSubKey(@"Software\GeraNomes\" + cPasta);
 
             oKey.SetValue(cChave, nValor);
+            oKey.Close();
         }
 
         public static void Gravar(string cPasta, string cChave, bool lValor)
@@ -62,6 +66,7 @@ namespace GeraNomes
             // A bool is stored through its text form, "True" or "False", which is why the bool
             // reader compares strings.
             oKey.SetValue(cChave, lValor);
+            oKey.Close();
         }
 
         public static void Gravar(string cChave, int nValor)
@@ -70,6 +75,7 @@ namespace GeraNomes
             RegistryKey oKey = oRootKey.CreateSubKey(@"Software\GeraNomes");
 
             oKey.SetValue(cChave, nValor);
+            oKey.Close();
         }
 
         public static string Ler(string cChave, string cValorPadrao)
@@ -80,6 +86,7 @@ namespace GeraNomes
             // The cast throws if the stored value is not a string, such as an int written under
             // the same name.
             string cRetorno = (string)oKey.GetValue(cChave, cValorPadrao);
+            oKey.Close();
             return cRetorno;
         }
 
@@ -89,6 +96,7 @@ namespace GeraNomes
             RegistryKey oKey = oRootKey.CreateSubKey(@"Software\GeraNomes\" + cPasta);
 
             string cRetorno = (string)oKey.GetValue(cChave, cValorPadrao);
+            oKey.Close();
             return cRetorno;
         }
 
@@ -102,6 +110,7 @@ namespace GeraNomes
             RegistryKey oChildKey = oRootKey.CreateSubKey(@"Software\" + cPasta);
 
             string cRetorno = (string)oChildKey.GetValue(cChave, cValorPadrao);
+            oChildKey.Close();
             return cRetorno;
         }
 
@@ -115,6 +124,7 @@ namespace GeraNomes
             int nCorR = (int)oKey.GetValue(cChave + "_R", (int)oCorPadrao.R);
             int nCorG = (int)oKey.GetValue(cChave + "_G", (int)oCorPadrao.G);
             int nCorB = (int)oKey.GetValue(cChave + "_B", (int)oCorPadrao.B);
+            oKey.Close();
 
             // FromArgb throws if any stored part lies outside 0 to 255.
             System.Drawing.Color nRetorno = System.Drawing.Color.FromArgb(nCorR, nCorG, nCorB);
@@ -128,6 +138,7 @@ namespace GeraNomes
 
             // A value written as a string under this name makes this cast throw.
             int nRetorno = (int)oKey.GetValue(cChave, nValorPadrao);
+            oKey.Close();
 
             return nRetorno;
         }
@@ -138,6 +149,7 @@ namespace GeraNomes
             RegistryKey oKey = oRootKey.CreateSubKey(@"Software\GeraNomes\" + cPasta);
 
             int nRetorno = (int)oKey.GetValue(cChave, nValorPadrao);
+            oKey.Close();
 
             return nRetorno;
         }
@@ -148,6 +160,7 @@ namespace GeraNomes
             RegistryKey oKey = oRootKey.CreateSubKey(@"Software\GeraNomes\" + cPasta);
 
             object lRetorna = oKey.GetValue(cChave, lValorPadrao);           
+            oKey.Close();
             bool lRetornaLocal = false;
 
             // A missing value already yields the default; this check also covers a value stored as
