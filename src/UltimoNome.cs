@@ -104,9 +104,9 @@ namespace GeraNomes
         /// Resets the style and the pattern list; the generator is created only once, so later
         /// calls keep its sequence going.
         /// </summary>
-        public static void ConstruirUltimoNome(string cEstiloDaLigua)
+        public static void ConstruirUltimoNome(string cEstiloDaLingua)
         {
-            cEstilo = cEstiloDaLigua;
+            cEstilo = cEstiloDaLingua;
             GeradorUltimo = new List<StringGetter[]>();
                
 			if(rndUltimo == null)
