@@ -33,12 +33,9 @@ namespace GeraNomes
         /// </summary>
         public static void Gravar(string cPasta, string cChave, System.Drawing.Color oCor)
         {
-            int nCorR, nCorG;
-            int nCorB = 0;
-
-            nCorR = oCor.R;
-            nCorG = oCor.G;
-            nCorB = oCor.B;
+            int nCorR = oCor.R;
+            int nCorG = oCor.G;
+            int nCorB = oCor.B;
 
             RegistryKey oRootKey = Registry.CurrentUser;
             RegistryKey oKey = oRootKey.CreateSubKey(@"Software\GeraNomes\" + cPasta);
@@ -104,9 +101,8 @@ namespace GeraNomes
         /// Unlike the other readers, this one opens Software\cPasta under the given root key, not
         /// under GeraNomes.
         /// </summary>
-        public static string Ler(string cPasta, string cChave, string cValorPadrao, RegistryKey oKey)
+        public static string Ler(string cPasta, string cChave, string cValorPadrao, RegistryKey oRootKey)
         {
-            RegistryKey oRootKey = oKey;
             RegistryKey oChildKey = oRootKey.CreateSubKey(@"Software\" + cPasta);
 
             string cRetorno = (string)oChildKey.GetValue(cChave, cValorPadrao);
@@ -127,8 +123,7 @@ namespace GeraNomes
             oKey.Close();
 
             // FromArgb throws if any stored part lies outside 0 to 255.
-            System.Drawing.Color nRetorno = System.Drawing.Color.FromArgb(nCorR, nCorG, nCorB);
-            return nRetorno;
+            return System.Drawing.Color.FromArgb(nCorR, nCorG, nCorB);
         }
 
         public static int Ler(string cChave, int nValorPadrao)
@@ -159,24 +154,24 @@ namespace GeraNomes
             RegistryKey oRootKey = Registry.CurrentUser;
             RegistryKey oKey = oRootKey.CreateSubKey(@"Software\GeraNomes\" + cPasta);
 
-            object lRetorna = oKey.GetValue(cChave, lValorPadrao);           
+            object oRetorno = oKey.GetValue(cChave, lValorPadrao);           
             oKey.Close();
-            bool lRetornaLocal = false;
+            bool lRetorno = false;
 
             // A missing value already yields the default; this check also covers a value stored as
             // empty text.
-            if (lRetorna == null || lRetorna.ToString() == String.Empty)
+            if (oRetorno == null || oRetorno.ToString() == String.Empty)
             {
-                lRetornaLocal = lValorPadrao;
+                lRetorno = lValorPadrao;
             }
             else
             {
                 // Any stored text other than exactly "True" reads as false, so "true" or "1" gives
                 // false.
-                lRetornaLocal = (lRetorna.ToString() == "True") ? true : false;
+                lRetorno = oRetorno.ToString() == "True";
             }
 
-            return lRetornaLocal;
+            return lRetorno;
         }  
     }
 }
